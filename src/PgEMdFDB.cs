@@ -1,0 +1,57 @@
+namespace Emdros {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// A PostgreSQL-backed database. The four connection strings are passed as they are to the native
+/// constructor.
+/// </summary>
+public class PgEMdFDB : EMdFDB {
+  private HandleRef swigCPtr;
+
+  internal PgEMdFDB(IntPtr cPtr, bool cMemoryOwn) : base(csemdrosPINVOKE.PgEMdFDB_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public PgEMdFDB(string host, string user, string passwd, string database_name) : this(csemdrosPINVOKE.new_PgEMdFDB(host, user, passwd, database_name), true) {
+    if (csemdrosPINVOKE.SWIGPendingException.Pending) throw csemdrosPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  internal new static HandleRef getCPtr(PgEMdFDB obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static new HandleRef swigRelease(PgEMdFDB obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  /// <summary>
+  /// Deleting through the derived pointer and clearing ownership before base.Dispose keeps EMdFDB
+  /// from deleting the same native object twice.
+  /// </summary>
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          csemdrosPINVOKE.delete_PgEMdFDB(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+}
+
+}
