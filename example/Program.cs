@@ -1,7 +1,7 @@
 using System;
 using Emdros;
 
-// A short tour of the binding: sets of monads.
+// A short tour of the binding: sets of monads, then queries over a database.
 class Program {
   static void Main() {
     EMdFOutput output = new EMdFOutput(eCharsets.kCSUTF8, csemdros.KSTDOUT, eOutputKind.kOKConsole);
@@ -11,9 +11,35 @@ class Program {
     a.add(10, 12);
     SetOfMonads b = new SetOfMonads("2-5,11");
     a.unionWith(b);
-    Console.Write("Union: ");
-    Console.Out.Flush();
+    Say("Union: ");
     a.printConsole(output);
     Console.WriteLine();
+
+    // Queries: a type and a few objects, then a query's result.
+    MQLExecEnv ee = new MQLExecEnv(new SQLite3EMdFDB("example", ""), output);
+    Run(ee, "CREATE OBJECT TYPE [word surface : string; pos : string] GO");
+    string[] words = { "In", "the", "beginning", "was", "the", "word" };
+    for (int i = 0; i < words.Length; ++i) {
+      string pos = i == 1 || i == 4 ? "article" : "other";
+      Run(ee, "CREATE OBJECT FROM MONADS = { " + (i + 1) + " } [word surface := \"" + words[i] + "\"; pos := \"" + pos + "\"] GO");
+    }
+    Say("Articles:\n");
+    MQLResult result = Run(ee, "SELECT ALL OBJECTS WHERE [word pos = \"article\" GET surface] GO");
+    result.csout(output);
+    Say("A query with a syntax error:\n");
+    bool bResult = false;
+    csemdros.mqlExecuteString(ee, "SELECT WORDS GO", ref bResult, true, true);
+  }
+
+  static MQLResult Run(MQLExecEnv ee, string query) {
+    bool bResult = false;
+    csemdros.mqlExecuteString(ee, query, ref bResult, false, true);
+    return ee.pStatement.getResult();
+  }
+
+  // Console text and the native output share standard output: flush before the native side writes.
+  static void Say(string text) {
+    Console.Write(text);
+    Console.Out.Flush();
   }
 }
