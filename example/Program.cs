@@ -1,7 +1,7 @@
 using System;
 using Emdros;
 
-// A short tour of the binding: sets of monads, then queries over a database.
+// A short tour of the binding: sets of monads, queries over a database and their results.
 class Program {
   static void Main() {
     EMdFOutput output = new EMdFOutput(eCharsets.kCSUTF8, csemdros.KSTDOUT, eOutputKind.kOKConsole);
@@ -26,6 +26,21 @@ class Program {
     Say("Articles:\n");
     MQLResult result = Run(ee, "SELECT ALL OBJECTS WHERE [word pos = \"article\" GET surface] GO");
     result.csout(output);
+
+    // Results: walk the sheaf's straws and read each matched object's features.
+    Sheaf sheaf = result.getSheaf();
+    SheafConstIterator straws = sheaf.const_iterator();
+    while (straws.hasNext()) {
+      StrawConstIterator objects = straws.next().const_iterator();
+      while (objects.hasNext()) {
+        MatchedObject mo = objects.next();
+        Say(mo.getObjectTypeName() + " " + mo.getID_D() + " at " + mo.getMonads().toString() + ": surface = " + mo.getEMdFValue("surface").toString() + "\n");
+      }
+    }
+    Say("The same sheaf as XML:\n");
+    sheaf.printXML(new EMdFOutput(eCharsets.kCSUTF8, csemdros.KSTDOUT, eOutputKind.kOKXML));
+    Say("\n");
+
     Say("A query with a syntax error:\n");
     bool bResult = false;
     csemdros.mqlExecuteString(ee, "SELECT WORDS GO", ref bResult, true, true);
