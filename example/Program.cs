@@ -1,7 +1,8 @@
 using System;
 using Emdros;
 
-// A short tour of the binding: sets of monads, queries over a database and their results.
+// A short tour of the binding: sets of monads, queries over a database and their results,
+// full-text search.
 class Program {
   static void Main() {
     EMdFOutput output = new EMdFOutput(eCharsets.kCSUTF8, csemdros.KSTDOUT, eOutputKind.kOKConsole);
@@ -44,6 +45,21 @@ class Program {
     Say("A query with a syntax error:\n");
     bool bResult = false;
     csemdros.mqlExecuteString(ee, "SELECT WORDS GO", ref bResult, true, true);
+
+    // Full-text search: three bookcases of words, searched for two words near each other.
+    Run(ee, "CREATE OBJECT TYPE [bookcase] GO");
+    Run(ee, "CREATE OBJECT FROM MONADS = { 1-2 } [bookcase] GO CREATE OBJECT FROM MONADS = { 3-4 } [bookcase] GO CREATE OBJECT FROM MONADS = { 5-6 } [bookcase] GO");
+    StringList filters = new StringList();
+    filters.addStringBack("lowercase");
+    EmdrosEnv env = new EmdrosEnv(eOutputKind.kOKConsole, eCharsets.kCSUTF8, "localhost", "", "", "example", eBackendKind.kSQLite3);
+    BookcaseHitList hits = new BookcaseHitList();
+    csemdros.harvestFTSNonGoogle(env, "bookcase", "word", "surface", new SetOfMonads(1, 6), "THE word", 1, csemdros.stringFilterFactory(filters), false, "", hits);
+    Say("Hits of 'THE word':\n");
+    BookcaseHitListConstIterator it = hits.const_iterator();
+    while (it.hasNext()) {
+      BookcaseHit hit = it.next();
+      Say("bookcase " + hit.m_bookcase_fm + "-" + hit.m_bookcase_lm + ", hit at monad " + hit.m_hit_fm + "\n");
+    }
   }
 
   static MQLResult Run(MQLExecEnv ee, string query) {
