@@ -2,7 +2,7 @@ using System;
 using Emdros;
 
 // A short tour of the binding: sets of monads, queries over a database and their results,
-// full-text search.
+// full-text search and rendering.
 class Program {
   static void Main() {
     EMdFOutput output = new EMdFOutput(eCharsets.kCSUTF8, csemdros.KSTDOUT, eOutputKind.kOKConsole);
@@ -60,6 +60,11 @@ class Program {
       BookcaseHit hit = it.next();
       Say("bookcase " + hit.m_bookcase_fm + "-" + hit.m_bookcase_lm + ", hit at monad " + hit.m_hit_fm + "\n");
     }
+
+    // Rendering: the stored words of monads 2-4 as a document.
+    RenderObjects render = new RenderObjects(env, "example", "{\"plain\": {\"word\": [\"surface\"]}}", "plain");
+    render.process(2, 4);
+    Say("Rendered monads 2-4:\n" + render.getDocument());
   }
 
   static MQLResult Run(MQLExecEnv ee, string query) {

@@ -303,17 +303,6 @@ EXPORT void* CSharp_Emdros_BookcaseHitListConstIterator_next(BookcaseHitListCons
 
 // ---- harvesting ----------------------------------------------------------------------------
 
-static std::vector<std::string> split_list(const std::string& list) {
-  std::vector<std::string> items;
-  std::stringstream in(list);
-  std::string item;
-  while (std::getline(in, item, ',')) {
-    size_t first = item.find_first_not_of(" \t"), last = item.find_last_not_of(" \t");
-    items.push_back(first == std::string::npos ? "" : item.substr(first, last - first + 1));
-  }
-  return items;
-}
-
 struct Search {
   Database& db;
   ObjectType* bookcase_type;
@@ -490,15 +479,6 @@ struct BookcaseIndexer {
   EmdrosFTSStringFilter* filter;
   std::string error;
 };
-
-static std::string quoted(const std::string& s) {
-  std::string r = "\"";
-  for (char c : s) {
-    if (c == '"' || c == '\\') r += '\\';
-    r += c;
-  }
-  return r + "\"";
-}
 
 // Writes the bookcases of the substrate, with their indexed objects' features through the
 // filter, into the target as query text of the subset; the same text goes to the stream. A
