@@ -17,7 +17,9 @@ class Program {
     Console.WriteLine();
 
     // Queries: a type and a few objects, then a query's result.
-    MQLExecEnv ee = new MQLExecEnv(new SQLite3EMdFDB("example", ""), output);
+    // The environment only points at the database and the output: keep both while it is in use.
+    SQLite3EMdFDB db = new SQLite3EMdFDB("example", "");
+    MQLExecEnv ee = new MQLExecEnv(db, output);
     Run(ee, "CREATE OBJECT TYPE [word surface : string; pos : string] GO");
     string[] words = { "In", "the", "beginning", "was", "the", "word" };
     for (int i = 0; i < words.Length; ++i) {
@@ -65,6 +67,7 @@ class Program {
     RenderObjects render = new RenderObjects(env, "example", "{\"plain\": {\"word\": [\"surface\"]}}", "plain");
     render.process(2, 4);
     Say("Rendered monads 2-4:\n" + render.getDocument());
+    GC.KeepAlive(db);
   }
 
   static MQLResult Run(MQLExecEnv ee, string query) {

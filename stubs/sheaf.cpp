@@ -303,18 +303,17 @@ EXPORT void* CSharp_Emdros_Sheaf_getSOM__SWIG_1(Sheaf* p, int focus_only) {
 // The map of marks can't be made by a caller: it arrives as null and is left alone.
 EXPORT void CSharp_Emdros_Sheaf_harvestMarks(Sheaf*, void*, int) {}
 
-EXPORT void* CSharp_Emdros_new_SheafIterator__SWIG_0() { return new SheafIterator(); }
-EXPORT void* CSharp_Emdros_new_SheafIterator__SWIG_1(SheafIterator* other) { return new SheafIterator(*other); }
-EXPORT void CSharp_Emdros_delete_SheafIterator(SheafIterator* p) { delete p; }
-EXPORT int CSharp_Emdros_SheafIterator_hasNext(SheafIterator* p) { return p->hasNext(); }
-EXPORT const void* CSharp_Emdros_SheafIterator_next(SheafIterator* p) { return p->next("SheafIterator"); }
-EXPORT const void* CSharp_Emdros_SheafIterator_current(SheafIterator* p) { return p->current("SheafIterator"); }
-EXPORT void* CSharp_Emdros_new_SheafConstIterator__SWIG_0() { return new SheafIterator(); }
-EXPORT void* CSharp_Emdros_new_SheafConstIterator__SWIG_1(SheafIterator* other) { return new SheafIterator(*other); }
-EXPORT void CSharp_Emdros_delete_SheafConstIterator(SheafIterator* p) { delete p; }
-EXPORT int CSharp_Emdros_SheafConstIterator_hasNext(SheafIterator* p) { return p->hasNext(); }
-EXPORT const void* CSharp_Emdros_SheafConstIterator_next(SheafIterator* p) { return p->next("SheafConstIterator"); }
-EXPORT const void* CSharp_Emdros_SheafConstIterator_current(SheafIterator* p) { return p->current("SheafConstIterator"); }
+// The entry points of an iterator class over a cursor type.
+#define ITERATOR_ENTRY_POINTS(Name, Type)                                                              \
+  EXPORT void* CSharp_Emdros_new_##Name##__SWIG_0() { return new Type(); }                              \
+  EXPORT void* CSharp_Emdros_new_##Name##__SWIG_1(Type* other) { return new Type(*other); }             \
+  EXPORT void CSharp_Emdros_delete_##Name(Type* p) { delete p; }                                        \
+  EXPORT int CSharp_Emdros_##Name##_hasNext(Type* p) { return p->hasNext(); }                           \
+  EXPORT const void* CSharp_Emdros_##Name##_next(Type* p) { return p->next(#Name); }                    \
+  EXPORT const void* CSharp_Emdros_##Name##_current(Type* p) { return p->current(#Name); }
+
+ITERATOR_ENTRY_POINTS(SheafIterator, SheafIterator)
+ITERATOR_ENTRY_POINTS(SheafConstIterator, SheafIterator)
 
 // ---- lists of straws and straws ------------------------------------------------------------
 
@@ -350,12 +349,7 @@ EXPORT int CSharp_Emdros_Straw_countStraws(Straw* p) { return count_straws(*p); 
 EXPORT void CSharp_Emdros_Straw_getSOM(Straw* p, SetOfMonads* som, int focus_only) { get_som(*p, *som, focus_only); }
 EXPORT void CSharp_Emdros_Straw_harvestMarks(Straw*, void*, int) {}
 
-EXPORT void* CSharp_Emdros_new_StrawConstIterator__SWIG_0() { return new StrawConstIterator(); }
-EXPORT void* CSharp_Emdros_new_StrawConstIterator__SWIG_1(StrawConstIterator* other) { return new StrawConstIterator(*other); }
-EXPORT void CSharp_Emdros_delete_StrawConstIterator(StrawConstIterator* p) { delete p; }
-EXPORT int CSharp_Emdros_StrawConstIterator_hasNext(StrawConstIterator* p) { return p->hasNext(); }
-EXPORT const void* CSharp_Emdros_StrawConstIterator_next(StrawConstIterator* p) { return p->next("StrawConstIterator"); }
-EXPORT const void* CSharp_Emdros_StrawConstIterator_current(StrawConstIterator* p) { return p->current("StrawConstIterator"); }
+ITERATOR_ENTRY_POINTS(StrawConstIterator, StrawConstIterator)
 
 // ---- matched objects -----------------------------------------------------------------------
 

@@ -5,15 +5,18 @@ using Xunit;
 namespace Emdros.Tests {
 
 /// <summary>
-/// Opens a database by name with an environment over it, and runs query text there.
+/// Opens a database by name with an environment over it, and runs query text there. It holds the
+/// database and the output, which the native environment only points at.
 /// </summary>
 class Session {
   public readonly EMdFDB DB;
+  public readonly EMdFOutput Out;
   public readonly MQLExecEnv EE;
 
   public Session(string name, eOutputKind kind = eOutputKind.kOKConsole) {
     DB = new SQLite3EMdFDB(name, "");
-    EE = new MQLExecEnv(DB, CapturedOutput.Output(kind));
+    Out = CapturedOutput.Output(kind);
+    EE = new MQLExecEnv(DB, Out);
   }
 
   public MQLResult Run(string query) {
@@ -46,14 +49,16 @@ public class QueryTests {
     Session sqlite = new Session("query-shared");
     sqlite.Run("CREATE OBJECT TYPE [verse] GO CREATE OBJECT FROM MONADS = { 1-5 } [verse] GO");
 
-    MQLExecEnv pg = new MQLExecEnv(new PgEMdFDB("localhost", "user", "secret", "query-shared"), sqlite.EE.pOut);
+    PgEMdFDB pgDB = new PgEMdFDB("localhost", "user", "secret", "query-shared");
+    MQLExecEnv pg = new MQLExecEnv(pgDB, sqlite.Out);
     bool bResult = false;
     csemdros.mqlExecuteString(pg, "GET OBJECTS HAVING MONADS IN { 3 } [verse] GO", ref bResult, false, false);
     Assert.True(pg.pStatement.getResult().isFlatSheaf());
 
-    MQLExecEnv mysql = new MQLExecEnv(new MySQLEMdFDB("localhost", "user", "secret", "query-shared"), sqlite.EE.pOut);
+    MySQLEMdFDB mysqlDB = new MySQLEMdFDB("localhost", "user", "secret", "query-shared");
+    MQLExecEnv mysql = new MQLExecEnv(mysqlDB, sqlite.Out);
     Assert.Equal("object type name\nverse\n", CapturedOutput.Of(() => csemdros.mqlExecuteString(mysql, "SELECT OBJECT TYPES GO", ref bResult, true, true)));
-    Assert.Equal("object type name\n", CapturedOutput.Of(() => csemdros.mqlExecuteString(new Session("query-other").EE, "SELECT OBJECT TYPES GO", ref bResult, true, true)));
+    Assert.Equal("object type name\n", new Session("query-other").Printed("SELECT OBJECT TYPES GO"));
   }
 
   [Theory]

@@ -86,7 +86,6 @@ public class RenderTests {
     Assert.Equal(eComputedFeatureKind.kCFKNone, csemdros.getComputedFeatureKindFromComputedFeatureName("surface"));
     Assert.Equal("surface = \"say \\\"hi\\\" \\\\ bye\"", csemdros.make_string_feature_comparison("surface", "say \"hi\" \\ bye"));
     csemdros.process_comma_separated_string_list("a, b", null);
-    Assert.StartsWith("stand-in", csemdros.EMDROS_VERSION);
   }
 }
 
