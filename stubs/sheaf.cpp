@@ -140,8 +140,8 @@ std::string error_text(const std::string& error, int kind) {
   return error + "\n";
 }
 
+// The declarations that the XML forms of sheaves, flat sheaves, tables and errors follow.
 static const char* DTD =
-    "<!DOCTYPE mql_results [\n"
     "<!ELEMENT sheaf (straw*)>\n"
     "<!ELEMENT straw (matched_object*)>\n"
     "<!ELEMENT matched_object (monad_set, features, sheaf?)>\n"
@@ -160,8 +160,7 @@ static const char* DTD =
     "<!ELEMENT column (#PCDATA)>\n"
     "<!ELEMENT row (value*)>\n"
     "<!ELEMENT value (#PCDATA)>\n"
-    "<!ELEMENT error (#PCDATA)>\n"
-    "]>\n";
+    "<!ELEMENT error (#PCDATA)>\n";
 
 // ---- tables and results --------------------------------------------------------------------
 

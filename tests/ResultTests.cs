@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+using System.Xml;
 using Xunit;
 
 namespace Emdros.Tests {
@@ -125,6 +128,14 @@ public class ResultTests {
     Assert.Equal("// < word: [word 6 { 4 } ()] [word 7 { 5 } ()] >\n", CapturedOutput.Of(() => onlyWords.csout(s.EE.pOut)));
   }
 
+  // Reads the XML with the printed DTD as its document type, and fails where it does not follow it.
+  static void ValidXml(string xml, string root, string dtd) {
+    XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Parse, ValidationType = ValidationType.DTD };
+    settings.ValidationEventHandler += (sender, e) => throw e.Exception;
+    using (XmlReader reader = XmlReader.Create(new StringReader("<!DOCTYPE " + root + " [\n" + dtd + "]>\n" + xml), settings))
+      while (reader.Read()) { }
+  }
+
   [Fact]
   public void PrintResultsInEachKind() {
     Session s = Corpus("results-print");
@@ -151,7 +162,15 @@ public class ResultTests {
     Assert.Equal("{\"header\":[\"object type name\"],\"rows\":[[\"phrase\"],[\"word\"]]}\n",
       CapturedOutput.Of(() => table.csout(CapturedOutput.Output(eOutputKind.kOKJSON))));
 
-    Assert.Contains("<!ELEMENT matched_object (monad_set, features, sheaf?)>", CapturedOutput.Of(() => MQLResult.printDTD(s.EE.pOut)));
+    string dtd = CapturedOutput.Of(() => MQLResult.printDTD(s.EE.pOut));
+    Assert.Equal(dtd, CapturedOutput.Of(() => Sheaf.printDTD(s.EE.pOut)));
+    ValidXml(CapturedOutput.Of(() => table.csout(CapturedOutput.Output(eOutputKind.kOKXML))), "table", dtd);
+    MQLResult nested = s.Run("SELECT ALL OBJECTS WHERE [phrase GET kind [word GET surface, n]] GO");
+    ValidXml(CapturedOutput.Of(() => nested.csout(CapturedOutput.Output(eOutputKind.kOKXML))), "sheaf", dtd);
+    JsonDocument.Parse(CapturedOutput.Of(() => nested.csout(CapturedOutput.Output(eOutputKind.kOKJSON))));
+    Assert.True(nested.flatten());
+    ValidXml(CapturedOutput.Of(() => nested.csout(CapturedOutput.Output(eOutputKind.kOKXML))), "flat_sheaf", dtd);
+    JsonDocument.Parse(CapturedOutput.Of(() => nested.csout(CapturedOutput.Output(eOutputKind.kOKJSON))));
     Assert.Equal("{\"sheaf\":null}", CapturedOutput.Of(() =>
       s.Run("SELECT ALL OBJECTS WHERE [word n = 99] GO").getSheaf().printJSON(s.EE.pOut)));
   }
