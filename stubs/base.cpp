@@ -179,22 +179,23 @@ EXPORT EmdrosException* CSharp_Emdros_BadMonadsException_SWIGUpcast(BadMonadsExc
 
 // ---- string lists --------------------------------------------------------------------------
 
+// The iterator walks its own copy of the strings, so it stays valid after its list is freed.
 struct StringListConstIterator {
-  const StringList* list;
-  std::list<std::string>::const_iterator it;
+  std::vector<std::string> items;
+  size_t i = 0;
 };
 
 EXPORT void* CSharp_Emdros_new_StringList__SWIG_0() { return new StringList(); }
 EXPORT void CSharp_Emdros_delete_StringList(StringList* p) { delete p; }
 EXPORT void CSharp_Emdros_StringList_addStringBack(StringList* p, const char* s) { p->items.push_back(str(s)); }
 EXPORT void* CSharp_Emdros_StringList_const_iterator(StringList* p) {
-  return new StringListConstIterator{p, p->items.begin()};
+  return new StringListConstIterator{std::vector<std::string>(p->items.begin(), p->items.end())};
 }
 EXPORT void CSharp_Emdros_delete_StringListConstIterator(StringListConstIterator* p) { delete p; }
 EXPORT int CSharp_Emdros_StringListConstIterator_hasNext(StringListConstIterator* p) {
-  return p->it != p->list->items.end();
+  return p->i < p->items.size();
 }
 EXPORT char* CSharp_Emdros_StringListConstIterator_next(StringListConstIterator* p) {
-  if (p->it == p->list->items.end()) { raise("StringListConstIterator: no next string"); return nullptr; }
-  return ret_string(*p->it++);
+  if (p->i >= p->items.size()) { raise("StringListConstIterator: no next string"); return nullptr; }
+  return ret_string(p->items[p->i++]);
 }
