@@ -507,12 +507,9 @@ enum { kSQLite3 = 0, kPostgreSQL = 1, kMySQL = 2 };
 EXPORT void* CSharp_Emdros_new_EmdrosEnv__SWIG_2(int output_kind, int charset, const char*, const char*, const char*,
                                                  const char* initial_db, int backend) {
   EMdFDB* db = backend == kPostgreSQL ? (EMdFDB*)new PgEMdFDB() : backend == kMySQL ? (EMdFDB*)new MySQLEMdFDB() : new SQLite3EMdFDB();
-  EmdrosEnv* env = new EmdrosEnv{new EMdFOutput{charset, &std::cout, output_kind}, make_db(db, initial_db), nullptr};
-  env->ee = new MQLExecEnv(env->db, env->out);
-  return env;
+  return new EmdrosEnv{new EMdFOutput{charset, &std::cout, output_kind}, make_db(db, initial_db)};
 }
 EXPORT void CSharp_Emdros_delete_EmdrosEnv(EmdrosEnv* p) {
-  delete p->ee;
   delete p->db;
   delete p->out;
   delete p;

@@ -128,11 +128,9 @@ struct SQLite3EMdFDB : EMdFDB {};
 struct PgEMdFDB : EMdFDB {};
 struct MySQLEMdFDB : EMdFDB {};
 
-struct MQLExecEnv;
 struct EmdrosEnv {
   EMdFOutput* out;
   EMdFDB* db;
-  MQLExecEnv* ee;
 };
 
 // Runs query text of the subset against a database; false with the error text when it fails.
