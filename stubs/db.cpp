@@ -28,6 +28,14 @@ ObjectType* Database::findType(const std::string& type) {
   return nullptr;
 }
 
+std::vector<const StoredObject*> Database::objectsOf(const ObjectType* t, const SetOfMonads* within) const {
+  std::vector<const StoredObject*> result;
+  for (const StoredObject& o : objects)
+    if (&types[o.type] == t && (!within || o.som.part_of(*within))) result.push_back(&o);
+  std::stable_sort(result.begin(), result.end(), [](const StoredObject* a, const StoredObject* b) { return a->som.first() < b->som.first(); });
+  return result;
+}
+
 Database& open_database(const std::string& name) {
   static std::map<std::string, Database> store;
   return store[name];
@@ -336,16 +344,11 @@ struct Runner {
   // The objects of the block's type in monad order; an object with an inner block matches only
   // where that block matches within its monads.
   std::vector<MatchedObject> match(const Block& b, const SetOfMonads* within) {
-    std::vector<const StoredObject*> objects;
-    int type = (int)(db.findType(b.type) - &db.types[0]);
-    for (const StoredObject& o : db.objects)
-      if (o.type == type) objects.push_back(&o);
-    std::stable_sort(objects.begin(), objects.end(), [](const StoredObject* a, const StoredObject* c) { return a->som.first() < c->som.first(); });
+    const ObjectType* type = db.findType(b.type);
     std::vector<MatchedObject> result;
-    for (const StoredObject* o : objects) {
-      if (within && !o->som.part_of(*within)) continue;
+    for (const StoredObject* o : db.objectsOf(type, within)) {
       if (b.has_condition) {
-        const EMdFValue& v = o->values[db.types[type].featureIndex(b.condition_feature)];
+        const EMdFValue& v = o->values[type->featureIndex(b.condition_feature)];
         if (v.toString() != b.condition_value.toString()) continue;
       }
       MatchedObject mo = matched(*o, b);

@@ -310,20 +310,11 @@ struct Search {
   std::vector<int> features;
   const EmdrosFTSStringFilter* filter;
 
-  // The objects of a type within the substrate (everything without one), in monad order.
-  std::vector<const StoredObject*> objects(ObjectType* t, const SetOfMonads* within) {
-    std::vector<const StoredObject*> result;
-    for (const StoredObject& o : db.objects)
-      if (&db.types[o.type] == t && (!within || o.som.part_of(*within))) result.push_back(&o);
-    std::stable_sort(result.begin(), result.end(), [](const StoredObject* a, const StoredObject* b) { return a->som.first() < b->som.first(); });
-    return result;
-  }
-
   // The tokens of a bookcase: for each indexed object, its first monad and each named feature's
   // value, through the filter where one is given.
   std::multimap<std::string, int> tokens(const StoredObject& bookcase) {
     std::multimap<std::string, int> result;
-    for (const StoredObject* o : objects(indexed_type, &bookcase.som))
+    for (const StoredObject* o : db.objectsOf(indexed_type, &bookcase.som))
       for (int f : features) {
         std::string value = o->values[f].toString();
         if (!filter || filter->process(value)) result.emplace(value, o->som.first());
@@ -336,7 +327,7 @@ struct Search {
   void harvest(const SetOfMonads* substrate, const std::vector<std::string>& words, const std::vector<std::string>& excluded,
                int proximity, bool reduce, BookcaseHitList* result) {
     if (words.empty()) return;
-    for (const StoredObject* bookcase : objects(bookcase_type, substrate)) {
+    for (const StoredObject* bookcase : db.objectsOf(bookcase_type, substrate)) {
       std::multimap<std::string, int> found = tokens(*bookcase);
       bool skip = false;
       for (const std::string& x : excluded) skip = skip || found.count(x);
@@ -355,29 +346,28 @@ struct Search {
   }
 };
 
-// Finds the types and features; false where one is unknown.
-static bool open_search(EmdrosEnv* env, const char* bookcase_OTN, const char* indexed_OTN, const char* features,
-                        const EmdrosFTSStringFilter* filter, Search*& search) {
+// Finds the types and features; null where one is unknown.
+static std::unique_ptr<Search> open_search(EmdrosEnv* env, const char* bookcase_OTN, const char* indexed_OTN, const char* features,
+                                           const EmdrosFTSStringFilter* filter) {
   Database& db = env->db->db();
   ObjectType* bookcase = db.findType(str(bookcase_OTN));
   ObjectType* indexed = db.findType(str(indexed_OTN));
-  if (!bookcase || !indexed) return false;
-  search = new Search{db, bookcase, indexed, {}, filter};
+  if (!bookcase || !indexed) return nullptr;
+  std::unique_ptr<Search> search(new Search{db, bookcase, indexed, {}, filter});
   for (const std::string& f : split_list(str(features))) {
     int i = indexed->featureIndex(f);
-    if (i < 0) { delete search; return false; }
+    if (i < 0) return nullptr;
     search->features.push_back(i);
   }
-  return true;
+  return search;
 }
 
 static bool harvest_tokens(EmdrosEnv* env, const char* bookcase_OTN, const char* indexed_OTN, const char* features,
                            SetOfMonads* substrate, const std::vector<std::string>& words, int proximity, bool reduce,
                            BookcaseHitList* result) {
-  Search* search;
-  if (!open_search(env, bookcase_OTN, indexed_OTN, features, nullptr, search)) return false;
+  std::unique_ptr<Search> search = open_search(env, bookcase_OTN, indexed_OTN, features, nullptr);
+  if (!search) return false;
   search->harvest(substrate, words, {}, proximity, reduce, result);
-  delete search;
   return true;
 }
 
@@ -386,8 +376,8 @@ static bool harvest_tokens(EmdrosEnv* env, const char* bookcase_OTN, const char*
 static bool harvest_query(EmdrosEnv* env, const char* bookcase_OTN, const char* indexed_OTN, const char* features,
                           SetOfMonads* substrate, const char* query, int proximity, EmdrosFTSStringFilter* filter,
                           bool reduce, bool google, BookcaseHitList* result) {
-  Search* search;
-  if (!open_search(env, bookcase_OTN, indexed_OTN, features, filter, search)) return false;
+  std::unique_ptr<Search> search = open_search(env, bookcase_OTN, indexed_OTN, features, filter);
+  if (!search) return false;
   std::vector<std::string> words, excluded;
   std::istringstream in(str(query));
   std::string word;
@@ -397,7 +387,6 @@ static bool harvest_query(EmdrosEnv* env, const char* bookcase_OTN, const char* 
     if (!filter || filter->process(word)) (exclude ? excluded : words).push_back(word);
   }
   search->harvest(substrate, words, excluded, proximity, reduce, result);
-  delete search;
   return true;
 }
 
@@ -485,8 +474,8 @@ struct BookcaseIndexer {
 // blocked feature is left out, and an object whose features are all blocked. With bEmitVacuum
 // the text ends in a comment that says the store has nothing to compact.
 static int index_bookcases(BookcaseIndexer* p, SetOfMonads* substrate, bool vacuum) {
-  Search* search;
-  if (!open_search(p->source, p->bookcase_OTN.c_str(), p->indexed_OTN.c_str(), p->features.c_str(), p->filter, search)) {
+  std::unique_ptr<Search> search = open_search(p->source, p->bookcase_OTN.c_str(), p->indexed_OTN.c_str(), p->features.c_str(), p->filter);
+  if (!search) {
     p->error = "unknown object type or feature in '" + p->bookcase_OTN + "', '" + p->indexed_OTN + "', '" + p->features + "'";
     return 0;
   }
@@ -498,9 +487,9 @@ static int index_bookcases(BookcaseIndexer* p, SetOfMonads* substrate, bool vacu
     for (int f : search->features) text += " " + search->indexed_type->features[f].first + " : string;";
     text += "] GO\n";
   }
-  for (const StoredObject* b : search->objects(search->bookcase_type, substrate)) {
+  for (const StoredObject* b : search->db.objectsOf(search->bookcase_type, substrate)) {
     text += "CREATE OBJECT FROM MONADS = " + b->som.toString() + " [" + bookcase + "] GO\n";
-    for (const StoredObject* o : search->objects(search->indexed_type, &b->som)) {
+    for (const StoredObject* o : search->db.objectsOf(search->indexed_type, &b->som)) {
       std::string assignments;
       for (int f : search->features) {
         std::string value = o->values[f].toString();
@@ -510,7 +499,6 @@ static int index_bookcases(BookcaseIndexer* p, SetOfMonads* substrate, bool vacu
       if (!assignments.empty()) text += "CREATE OBJECT FROM MONADS = " + o->som.toString() + " [" + indexed + assignments + "] GO\n";
     }
   }
-  delete search;
   if (vacuum) text += "// vacuum: the in-memory store has nothing to compact\n";
   if (p->os) *p->os << text << std::flush;
   if (!run_query(p->target->db, text, p->error)) return 0;

@@ -114,6 +114,8 @@ struct Database {
   std::vector<StoredObject> objects;
   int next_id_d = 1;
   ObjectType* findType(const std::string& name);
+  // The objects of a type that lie within the set (all without one), in monad order.
+  std::vector<const StoredObject*> objectsOf(const ObjectType* t, const SetOfMonads* within) const;
 };
 
 // The one store of this process: databases by name, made on first use.
