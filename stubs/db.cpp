@@ -11,7 +11,7 @@
 
 enum { STAGE_NONE, STAGE_PARSE, STAGE_WEED, STAGE_SYMBOL, STAGE_TYPE, STAGE_MONADS, STAGE_EXEC };
 
-static std::string lower(std::string s) {
+std::string lower(std::string s) {
   for (char& c : s) c = (char)tolower((unsigned char)c);
   return s;
 }

@@ -284,7 +284,7 @@ EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_0() { return n
 EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_1(BookcaseHitList* p) { return CSharp_Emdros_BookcaseHitList_const_iterator__SWIG_1(p); }
 EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_2(BookcaseHitList* p, int offset, int limit) {
   std::vector<BookcaseHit> all = p->all(), hits;
-  for (int i = std::max(0, offset); i < offset + limit && i < (int)all.size(); ++i) hits.push_back(all[i]);
+  for (int i = std::max(0, offset); i - offset < limit && i < (int)all.size(); ++i) hits.push_back(all[i]);
   return new BookcaseHitListConstIterator{hits};
 }
 EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_3(BookcaseHitListConstIterator* other) { return new BookcaseHitListConstIterator(*other); }

@@ -148,7 +148,7 @@ static bool render_xml(const std::string& xml, const JSONValue* top, const std::
     std::string tag = xml.substr(i + 1, close - i - 1);
     i = close + (xml.compare(close, 3, "-->") == 0 ? 3 : 1);
     if (special) continue;
-    bool end = !tag.empty() && tag[0] == '/', empty = !tag.empty() && tag.back() == '/';
+    bool end = !tag.empty() && tag[0] == '/', empty = !end && !tag.empty() && tag.back() == '/';
     if (end) tag = tag.substr(1);
     if (empty) tag.pop_back();
     size_t name_end = std::min(tag.size(), tag.find_first_of(" \t\n"));

@@ -180,7 +180,7 @@ EXPORT void CSharp_Emdros_MQLResult_printDTD(EMdFOutput* out) { out->out(DTD); }
 void FlatSheaf::add(const MatchedObject& mo, const StringList* only) {
   bool listed = !only;
   for (const std::string& name : only ? only->items : std::list<std::string>())
-    if (name == mo.type_name) listed = true;
+    if (lower(name) == mo.type_name) listed = true;
   if (mo.kind != kMOKEMPTY_mo && listed) {
     FlatStraw* straw = nullptr;
     for (FlatStraw& fs : straws)
@@ -213,7 +213,7 @@ EXPORT void CSharp_Emdros_delete_FlatSheaf(FlatSheaf* p) { delete p; }
 static int count_objects(const Sheaf& sheaf, const std::string* type, bool focus_only);
 
 static int count_objects(const MatchedObject& mo, const std::string* type, bool focus_only) {
-  bool counted = mo.kind != kMOKEMPTY_mo && (!focus_only || mo.focus) && (!type || *type == mo.type_name);
+  bool counted = mo.kind != kMOKEMPTY_mo && (!focus_only || mo.focus) && (!type || lower(*type) == mo.type_name);
   return (counted ? 1 : 0) + count_objects(*mo.inner, type, focus_only);
 }
 static int count_objects(const Straw& straw, const std::string* type, bool focus_only) {
@@ -360,7 +360,7 @@ static const EMdFValue* value_at(MatchedObject* p, int index) {
 
 static int index_of(MatchedObject* p, const char* name) {
   for (size_t i = 0; i < p->feature_names.size(); ++i)
-    if (p->feature_names[i] == str(name)) return (int)i;
+    if (p->feature_names[i] == lower(str(name))) return (int)i;
   return -1;
 }
 

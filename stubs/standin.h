@@ -61,6 +61,8 @@ std::string xml_escape(const std::string& s);
 std::string json_escape(const std::string& s);
 // A comma-separated list, each item trimmed.
 std::vector<std::string> split_list(const std::string& list);
+// The text in lower case, as the query subset keeps its names.
+std::string lower(std::string s);
 // The string in double quotes, with quotes and backslashes escaped, as the query subset reads it.
 std::string quoted(const std::string& s);
 void print_som(EMdFOutput* out, const SetOfMonads& som, int kind);

@@ -225,6 +225,7 @@ public class FullTextSearchTests {
     Assert.Equal("1-9:7", window.current().m_bookcase_fm + "-" + window.current().m_bookcase_lm + ":" + window.current().m_hit_fm);
     Assert.Equal(new List<string> { "1-9:7", "10-19:15" }, Hits(new BookcaseHitListConstIterator(window)));
     Assert.Equal(4, Hits(new BookcaseHitListConstIterator(a)).Count);
+    Assert.Equal(3, Hits(new BookcaseHitListConstIterator(a, 1, int.MaxValue)).Count);
     Assert.Empty(Hits(new BookcaseHitListConstIterator()));
     Assert.Throws<ApplicationException>(() => new BookcaseHitListConstIterator().next());
 

@@ -67,6 +67,7 @@ public class RenderTests {
   [InlineData("<doc><w pos=noun>man</w></doc>")]
   [InlineData("<doc>man")]
   [InlineData("<doc>man</doc")]
+  [InlineData("</>")]
   public void MalformedXmlFails(string xml) {
     JSONValue stylesheet = csemdros.readAndParseJSONFromString("{\"html\": {}}", "");
     bool ok = true;

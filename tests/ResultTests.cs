@@ -48,6 +48,7 @@ public class ResultTests {
         Assert.Equal(2u, word.getNoOfEMdFValues());
         Assert.Equal("sat", word.getEMdFValue("surface").toString());
         Assert.Equal(30, word.getFeatureAsLong(word.getEMdFValueIndex("n")));
+        Assert.Equal("sat", word.getEMdFValue("Surface").toString());
         Assert.Equal("30", word.getEMdFValue(1).toString());
         List<string> features = new List<string>();
         StringListConstIterator names = word.getFeatureList().const_iterator();
@@ -69,6 +70,7 @@ public class ResultTests {
     Assert.Equal(7, sheaf.countObjects(false));
     Assert.Equal(5, sheaf.countObjects(true));
     Assert.Equal(2, sheaf.countObjectsFromObjectType("phrase", false));
+    Assert.Equal(2, sheaf.countObjectsFromObjectType("Phrase", false));
     Assert.Equal(0, sheaf.countObjectsFromObjectType("phrase", true));
 
     Straw first = sheaf.const_iterator().next();
@@ -123,7 +125,7 @@ public class ResultTests {
 
     MQLResult onlyWords = s.Run("SELECT ALL OBJECTS IN { 4-5 } WHERE [phrase [word]] GO");
     StringList types = new StringList();
-    types.addStringBack("word");
+    types.addStringBack("Word");
     Assert.True(onlyWords.flatten(types, s.DB));
     Assert.Equal("// < word: [word 6 { 4 } ()] [word 7 { 5 } ()] >\n", CapturedOutput.Of(() => onlyWords.csout(s.EE.pOut)));
   }
