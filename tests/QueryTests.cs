@@ -35,7 +35,7 @@ class Session {
 public class QueryTests {
   [Fact]
   public void CreateObjectsAndListTypes() {
-    Session s = new Session("query-job");
+    Session s = new Session("query-create");
     s.Run("CREATE OBJECT TYPE [word surface : string; pos : integer;] GO");
     Assert.Equal("id_d\n1\n", CapturedOutput.Of(() => s.Run("CREATE OBJECT FROM MONADS = { 1 } [word surface := \"in\"; pos := 3;] GO").csout(s.EE.pOut)));
     MQLResult second = s.Run("CREATE OBJECT FROM MONADS = { 2 } [word surface := \"the\";] GO");
