@@ -9,8 +9,6 @@
 #include <iostream>
 #include <sstream>
 
-enum { STAGE_NONE, STAGE_PARSE, STAGE_WEED, STAGE_SYMBOL, STAGE_TYPE, STAGE_MONADS, STAGE_EXEC };
-
 std::string lower(std::string s) {
   for (char& c : s) c = (char)tolower((unsigned char)c);
   return s;
@@ -315,7 +313,7 @@ struct Runner {
 
   bool checkMonads(const Query& q) {
     for (auto& r : q.ranges) {
-      if (r.first < 1 || r.first > r.second || r.second > 2100000000)
+      if (!valid_range(r.first, r.second))
         return fail(STAGE_MONADS, "bad monad range " + std::to_string(r.first) + "-" + std::to_string(r.second));
       monads.add((int)r.first, (int)r.second);
     }

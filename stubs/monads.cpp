@@ -8,10 +8,8 @@
 #include <cstdlib>
 #include <sstream>
 
-static const int MAX_MONAD = 2100000000;
-
 static bool bad_range(int first, int last) {
-  if (first > last || first < 1 || last > MAX_MONAD) {
+  if (!valid_range(first, last)) {
     raise("BadMonadsException: bad range " + std::to_string(first) + "-" + std::to_string(last));
     return true;
   }
@@ -104,7 +102,7 @@ static bool parse_ranges(const std::string& text, char sep, int offset, SetOfMon
     skip();
     last = first;
     if (i < text.size() && text[i] == '-') { ++i; if (!number(last)) return false; }
-    if (first > last || first < 1 || last > MAX_MONAD) return false;
+    if (!valid_range(first, last)) return false;
     result.add((int)first, (int)last);
     skip();
     if (i == text.size()) return true;

@@ -25,6 +25,11 @@ char* ret_string(const std::string& s);
 
 // ---- sets of monads ------------------------------------------------------------------------
 
+// The largest monad that the stand-in's sets take.
+const int MAX_MONAD = 2100000000;
+// True where first-last is a range of monads that a set takes.
+inline bool valid_range(long first, long last) { return 1 <= first && first <= last && last <= MAX_MONAD; }
+
 struct MonadSetElement {
   int m_first, m_last;
   MonadSetElement(int first, int last) : m_first(first), m_last(last) {}
@@ -136,6 +141,9 @@ struct EmdrosEnv {
   EMdFOutput* out;
   EMdFDB* db;
 };
+
+// The stages that the query runner reaches, as it sets them in nCompilerStage.
+enum { STAGE_NONE, STAGE_PARSE, STAGE_WEED, STAGE_SYMBOL, STAGE_TYPE, STAGE_MONADS, STAGE_EXEC };
 
 // Runs query text of the subset against a database; false with the error text when it fails.
 bool run_query(EMdFDB* db, const std::string& text, std::string& error);
