@@ -599,7 +599,6 @@ EXPORT int CSharp_Emdros_MaxRange_exec(MaxRange* p, MQLExecEnv* ee) {
   Database& db = ee->pDB->db();
   ObjectType* t = db.findType(*p->otn);
   if (!t) return 0;
-  for (const StoredObject& o : db.objects)
-    if (o.type == (int)(t - &db.types[0])) p->max_range = std::max(p->max_range, o.som.last() - o.som.first() + 1);
+  for (const StoredObject* o : db.objectsOf(t, nullptr)) p->max_range = std::max(p->max_range, o->som.last() - o->som.first() + 1);
   return 1;
 }

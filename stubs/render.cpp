@@ -34,11 +34,11 @@ static bool render(EmdrosEnv* env, const std::string& db_name, const JSONValue* 
       if (i < 0) { error = "unknown feature of object type '" + member.first + "'"; return false; }
       features.push_back(i);
     }
-    for (const StoredObject& o : db.objects) {
-      if (&db.types[o.type] != t || !o.som.overlaps(range)) continue;
-      std::string line = "<" + t->name + " first=\"" + std::to_string(o.som.first()) + "\" last=\"" + std::to_string(o.som.last()) + "\"";
-      for (int i : features) line += " " + t->features[i].first + "=\"" + xml_escape(o.values[i].toString()) + "\"";
-      lines.emplace_back(o.som.first(), o.id_d, line + "/>\n");
+    for (const StoredObject* o : db.objectsOf(t, nullptr)) {
+      if (!o->som.overlaps(range)) continue;
+      std::string line = "<" + t->name + " first=\"" + std::to_string(o->som.first()) + "\" last=\"" + std::to_string(o->som.last()) + "\"";
+      for (int i : features) line += " " + t->features[i].first + "=\"" + xml_escape(o->values[i].toString()) + "\"";
+      lines.emplace_back(o->som.first(), o->id_d, line + "/>\n");
     }
   }
   std::sort(lines.begin(), lines.end());
