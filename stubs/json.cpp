@@ -98,16 +98,18 @@ bool parse_json(const std::string& text, JSONValue& result) {
   return true;
 }
 
-// The error message is a by-value string, so nothing reaches the caller: null says it failed.
-EXPORT void* CSharp_Emdros_readAndParseJSONFromString(const char* json, const char*) {
+JSONValue* read_json(const std::string& text) {
   JSONValue* v = new JSONValue();
-  if (parse_json(str(json), *v)) return v;
+  if (parse_json(text, *v)) return v;
   delete v;
   return nullptr;
 }
-EXPORT void* CSharp_Emdros_readAndParseJSONFromFile(const char* filename, const char* error) {
+
+// The error message is a by-value string, so nothing reaches the caller: null says it failed.
+EXPORT void* CSharp_Emdros_readAndParseJSONFromString(const char* json, const char*) { return read_json(str(json)); }
+EXPORT void* CSharp_Emdros_readAndParseJSONFromFile(const char* filename, const char*) {
   std::string text;
   if (!read_file(str(filename), text)) return nullptr;
-  return CSharp_Emdros_readAndParseJSONFromString(text.c_str(), error);
+  return read_json(text);
 }
 EXPORT void CSharp_Emdros_delete_JSONValue(JSONValue* p) { delete p; }

@@ -47,19 +47,13 @@ static bool render(EmdrosEnv* env, const std::string& db_name, const JSONValue* 
   return true;
 }
 
-static JSONValue* parsed(const char* json) {
-  JSONValue* v = new JSONValue();
-  if (!parse_json(str(json), *v)) { delete v; return nullptr; }
-  return v;
-}
-
 EXPORT char* CSharp_Emdros_render_objects__SWIG_0(EmdrosEnv* env, const char* db, JSONValue* info, const char* stylesheet, int fm, int lm, int* bResult) {
   std::string document, error;
   *bResult = render(env, str(db), info, str(stylesheet), fm, lm, document, error);
   return ret_string(document);
 }
 EXPORT char* CSharp_Emdros_render_objects__SWIG_1(EmdrosEnv* env, const char* db, const char* json, const char* stylesheet, int fm, int lm, int* bResult) {
-  std::unique_ptr<JSONValue> info(parsed(json));
+  std::unique_ptr<JSONValue> info(read_json(str(json)));
   return CSharp_Emdros_render_objects__SWIG_0(env, db, info.get(), stylesheet, fm, lm, bResult);
 }
 
@@ -78,7 +72,7 @@ EXPORT void* CSharp_Emdros_new_RenderObjects__SWIG_1(EmdrosEnv* env, const char*
   return CSharp_Emdros_new_RenderObjects__SWIG_0(env, db, info, "");
 }
 EXPORT void* CSharp_Emdros_new_RenderObjects__SWIG_2(EmdrosEnv* env, const char* db, const char* json, const char* stylesheet) {
-  return new RenderObjects{env, str(db), std::shared_ptr<JSONValue>(parsed(json)), str(stylesheet)};
+  return new RenderObjects{env, str(db), std::shared_ptr<JSONValue>(read_json(str(json))), str(stylesheet)};
 }
 EXPORT void* CSharp_Emdros_new_RenderObjects__SWIG_3(EmdrosEnv* env, const char* db, const char* json) {
   return CSharp_Emdros_new_RenderObjects__SWIG_2(env, db, json, "");

@@ -91,6 +91,8 @@ struct JSONValue {
 };
 // Parses a whole JSON text; false for malformed text.
 bool parse_json(const std::string& text, JSONValue& result);
+// A new value read from a whole JSON text; null for malformed text.
+JSONValue* read_json(const std::string& text);
 bool read_file(const std::string& filename, std::string& contents);
 
 // ---- the store -----------------------------------------------------------------------------
