@@ -19,6 +19,9 @@ static std::string som_text(const SetOfMonads& som, int kind) {
 
 static std::string los_text(const ListOfStraws& los, int kind, bool start_and_end = true);
 
+// What stands between two items of a list in an output kind.
+static std::string separator(int kind) { return kind == kOKJSON ? "," : kind == kOKXML ? "" : " "; }
+
 static std::string mo_text(const MatchedObject& mo, int kind, bool full) {
   std::string s, id = std::to_string(mo.id_d);
   bool inner = full && !mo.inner->los.straws.empty();
@@ -47,7 +50,7 @@ static std::string mo_text(const MatchedObject& mo, int kind, bool full) {
 static std::string mos_text(const std::vector<MatchedObject>& mos, int kind, bool full) {
   std::string s;
   for (size_t i = 0; i < mos.size(); ++i)
-    s += (i ? (kind == kOKJSON ? "," : kind == kOKXML ? "" : " ") : "") + mo_text(mos[i], kind, full);
+    s += (i ? separator(kind) : "") + mo_text(mos[i], kind, full);
   return s;
 }
 
@@ -66,7 +69,7 @@ static const char* SHEAF_END_XML = "</sheaf>";
 static std::string los_text(const ListOfStraws& los, int kind, bool start_and_end) {
   std::string s;
   for (size_t i = 0; i < los.straws.size(); ++i)
-    s += (i ? (kind == kOKJSON ? "," : kind == kOKXML ? "" : " ") : "") + straw_text(los.straws[i], kind);
+    s += (i ? separator(kind) : "") + straw_text(los.straws[i], kind);
   if (kind == kOKJSON) return "[" + s + "]";
   if (kind == kOKConsole && start_and_end) return LOS_START_CONSOLE + s + LOS_END_CONSOLE;
   return s;
@@ -85,13 +88,13 @@ static std::string flat_sheaf_text(const FlatSheaf& flat, int kind) {
   std::string s;
   for (size_t i = 0; i < flat.straws.size(); ++i) {
     const FlatStraw& fs = flat.straws[i];
+    s += i ? separator(kind) : "";
     if (kind == kOKXML)
       s += "<flat_straw object_type_name=\"" + xml_escape(fs.type_name) + "\">" + mos_text(fs.mos, kind, false) + "</flat_straw>";
     else if (kind == kOKJSON)
-      s += (i ? "," : "") + std::string("{\"object_type_name\":") + json_escape(fs.type_name) + ",\"objects\":[" +
-           mos_text(fs.mos, kind, false) + "]}";
+      s += "{\"object_type_name\":" + json_escape(fs.type_name) + ",\"objects\":[" + mos_text(fs.mos, kind, false) + "]}";
     else
-      s += (i ? " " : "") + std::string("< ") + fs.type_name + ": " + mos_text(fs.mos, kind, false) + " >";
+      s += "< " + fs.type_name + ": " + mos_text(fs.mos, kind, false) + " >";
   }
   if (kind == kOKXML) return "<flat_sheaf>" + s + "</flat_sheaf>";
   if (kind == kOKJSON) return "{\"flat_sheaf\":[" + s + "]}";
@@ -433,15 +436,12 @@ EXPORT char* CSharp_Emdros_EMdFValue_toString__SWIG_0(EMdFValue* p) { return ret
 // ---- result callbacks ----------------------------------------------------------------------
 
 // Prints the straws of a sheaf to its environment's output, in the output's kind, as they come.
+// An output flushes all that it prints, so bFlushAfterEveryResult has nothing to add.
 struct MQLResultCallbackOutput : MQLResultCallback {
   MQLExecEnv* ee;
-  bool flush;
   bool first = true;
-  MQLResultCallbackOutput(MQLExecEnv* e, bool f) : ee(e), flush(f) {}
-  void print(const std::string& s) {
-    ee->pOut->out(s);
-    if (flush && ee->pOut->os) ee->pOut->os->flush();
-  }
+  explicit MQLResultCallbackOutput(MQLExecEnv* e) : ee(e) {}
+  void print(const std::string& s) { ee->pOut->out(s); }
   bool startSheaf(bool&) override {
     int kind = ee->pOut->kind;
     first = true;
@@ -451,7 +451,7 @@ struct MQLResultCallbackOutput : MQLResultCallback {
   bool nextLOS(ListOfStraws* los) override {
     for (const Straw& straw : los->straws) {
       int kind = ee->pOut->kind;
-      print((first ? "" : kind == kOKJSON ? "," : kind == kOKConsole ? " " : "") + straw_text(straw, kind));
+      print((first ? "" : separator(kind)) + straw_text(straw, kind));
       first = false;
     }
     return true;
@@ -478,7 +478,7 @@ EXPORT int CSharp_Emdros_MQLResultCallback_nextLOS(MQLResultCallback* p, ListOfS
 EXPORT int CSharp_Emdros_MQLResultCallback_useResultAfterwards(MQLResultCallback* p) { return p->useResultAfterwards(); }
 EXPORT void CSharp_Emdros_MQLResultCallback_clean(MQLResultCallback* p) { p->clean(); }
 
-EXPORT void* CSharp_Emdros_new_MQLResultCallbackOutput(MQLExecEnv* ee, int flush) { return new MQLResultCallbackOutput(ee, flush); }
+EXPORT void* CSharp_Emdros_new_MQLResultCallbackOutput(MQLExecEnv* ee, int) { return new MQLResultCallbackOutput(ee); }
 EXPORT void CSharp_Emdros_delete_MQLResultCallbackOutput(MQLResultCallbackOutput* p) { delete p; }
 EXPORT MQLResultCallback* CSharp_Emdros_MQLResultCallbackOutput_SWIGUpcast(MQLResultCallbackOutput* p) { return p; }
 EXPORT int CSharp_Emdros_MQLResultCallbackOutput_startSheaf(MQLResultCallbackOutput* p, int* store) {
