@@ -12,7 +12,7 @@
 
 struct SFLowerCase : EmdrosFTSStringFilter {
   bool apply(std::string& token) const override {
-    for (char& c : token) c = (char)tolower((unsigned char)c);
+    token = lower(token);
     return true;
   }
 };
@@ -178,6 +178,7 @@ struct BookcaseHit {
 struct BookcaseHitList {
   std::map<std::pair<int, int>, int> hits;  // (bookcase first monad, hit monad) -> bookcase last monad
   int max_hits_per_page = 10;
+  int perPage() const { return std::max(1, max_hits_per_page); }
   void add(int fm, int lm, int hit) { hits[{fm, hit}] = lm; }
   std::vector<BookcaseHit> all() const {
     std::vector<BookcaseHit> v;
@@ -220,7 +221,7 @@ EXPORT void CSharp_Emdros_delete_BookcaseHitList(BookcaseHitList* p) { delete p;
 EXPORT void CSharp_Emdros_BookcaseHitList_setMaxHitsPerPage(BookcaseHitList* p, int n) { p->max_hits_per_page = n; }
 EXPORT int CSharp_Emdros_BookcaseHitList_getHitCount(BookcaseHitList* p) { return (int)p->hits.size(); }
 EXPORT int CSharp_Emdros_BookcaseHitList_getPageCount(BookcaseHitList* p) {
-  int n = (int)p->hits.size(), per = std::max(1, p->max_hits_per_page);
+  int n = (int)p->hits.size(), per = p->perPage();
   return (n + per - 1) / per;
 }
 EXPORT int CSharp_Emdros_BookcaseHitList_getBookcaseCount(BookcaseHitList* p) { return (int)p->bookcases().size(); }
@@ -243,8 +244,9 @@ EXPORT int CSharp_Emdros_BookcaseHitList_hasHit(BookcaseHitList* p, int fm, int 
 }
 EXPORT void* CSharp_Emdros_BookcaseHitList_removeAllButFirstHitInEachBookcase(BookcaseHitList* p) {
   BookcaseHitList* result = new BookcaseHitList();
+  std::set<int> seen;
   for (const BookcaseHit& h : p->all())
-    if (!result->bookcases().count(h.m_bookcase_fm)) result->add(h.m_bookcase_fm, h.m_bookcase_lm, h.m_hit_fm);
+    if (seen.insert(h.m_bookcase_fm).second) result->add(h.m_bookcase_fm, h.m_bookcase_lm, h.m_hit_fm);
   return result;
 }
 // Keeps the hits that have a hit of the other list within token_range monads in the same
@@ -272,21 +274,21 @@ EXPORT void CSharp_Emdros_BookcaseHitList_filter(BookcaseHitList* hl1, BookcaseH
 // The snippet and its title are by-value strings, so nothing can reach the caller.
 EXPORT void CSharp_Emdros_BookcaseHitList_getSnippet(BookcaseHitList*, BookcaseHit*, const char*, const char*, const char*, int, const char*, const char*) {}
 
-EXPORT void* CSharp_Emdros_BookcaseHitList_const_iterator__SWIG_1(BookcaseHitList* p) { return new BookcaseHitListConstIterator{p->all()}; }
-// Pages are numbered from 1.
-EXPORT void* CSharp_Emdros_BookcaseHitList_const_iterator__SWIG_0(BookcaseHitList* p, int page) {
-  int per = std::max(1, p->max_hits_per_page);
-  std::vector<BookcaseHit> all = p->all(), hits;
-  for (int i = (page - 1) * per; i >= 0 && i < page * per && i < (int)all.size(); ++i) hits.push_back(all[i]);
-  return new BookcaseHitListConstIterator{hits};
-}
-EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_0() { return new BookcaseHitListConstIterator(); }
-EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_1(BookcaseHitList* p) { return CSharp_Emdros_BookcaseHitList_const_iterator__SWIG_1(p); }
-EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_2(BookcaseHitList* p, int offset, int limit) {
+// An iterator over at most limit hits from the offset-th on.
+static BookcaseHitListConstIterator* hits_from(BookcaseHitList* p, int offset, int limit) {
   std::vector<BookcaseHit> all = p->all(), hits;
   for (int i = std::max(0, offset); i - offset < limit && i < (int)all.size(); ++i) hits.push_back(all[i]);
   return new BookcaseHitListConstIterator{hits};
 }
+
+EXPORT void* CSharp_Emdros_BookcaseHitList_const_iterator__SWIG_1(BookcaseHitList* p) { return new BookcaseHitListConstIterator{p->all()}; }
+// Pages are numbered from 1.
+EXPORT void* CSharp_Emdros_BookcaseHitList_const_iterator__SWIG_0(BookcaseHitList* p, int page) {
+  return hits_from(p, (page - 1) * p->perPage(), p->perPage());
+}
+EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_0() { return new BookcaseHitListConstIterator(); }
+EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_1(BookcaseHitList* p) { return CSharp_Emdros_BookcaseHitList_const_iterator__SWIG_1(p); }
+EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_2(BookcaseHitList* p, int offset, int limit) { return hits_from(p, offset, limit); }
 EXPORT void* CSharp_Emdros_new_BookcaseHitListConstIterator__SWIG_3(BookcaseHitListConstIterator* other) { return new BookcaseHitListConstIterator(*other); }
 EXPORT void CSharp_Emdros_delete_BookcaseHitListConstIterator(BookcaseHitListConstIterator* p) { delete p; }
 EXPORT int CSharp_Emdros_BookcaseHitListConstIterator_hasNext(BookcaseHitListConstIterator* p) { return p->i < p->hits.size(); }
