@@ -3,6 +3,7 @@
 #include "standin.h"
 
 #include <algorithm>
+#include <iterator>
 #include <tuple>
 
 // ---- rendering objects ---------------------------------------------------------------------
@@ -194,14 +195,14 @@ EXPORT int CSharp_Emdros_hash_djb2(const char* in, int hashtable_size) {
 static const char* COMPARISON_OPS[] = {"=", "<", ">", "<>", "<=", ">=", "~", "!~", "IN", "HAS"};
 
 EXPORT char* CSharp_Emdros_getStringFromeComparisonOp(int op) {
-  return ret_string(op >= 0 && op < 10 ? COMPARISON_OPS[op] : "");
+  return ret_string(op >= 0 && op < (int)std::size(COMPARISON_OPS) ? COMPARISON_OPS[op] : "");
 }
 
 // The computed features, in eComputedFeatureKind's order after kCFKNone.
 static const char* COMPUTED_FEATURES[] = {"first_monad", "last_monad", "monad_count", "monad_set_length"};
 
 EXPORT int CSharp_Emdros_getComputedFeatureKindFromComputedFeatureName(const char* name) {
-  for (int i = 0; i < 4; ++i)
+  for (int i = 0; i < (int)std::size(COMPUTED_FEATURES); ++i)
     if (str(name) == COMPUTED_FEATURES[i]) return i + 1;
   return 0;
 }
